@@ -21,6 +21,11 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
+      public static void Main( )
+      {
+         new prctestbc().execute();
+      }
+
       public void release( )
       {
       }
